@@ -1,0 +1,3 @@
+public static class GlobalSettingInfo {
+	public static float points;
+}
