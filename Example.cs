@@ -13,6 +13,6 @@ public static class Example {
 		}
 		ScoreManager.instance.AddBonusPoints( float.Parse( args[args.Length - 1] ) );
 		manager.SendMessage( "Update" );
-		Console.WriteLine( ( (UILabel)label.component ).text );
+		Console.WriteLine( label.GetComponent<UILabel>().text );
 	}
 }
